@@ -121,9 +121,9 @@ namespace LansaLia
                 {
                     colAcc.Add(cellAcc.Value.ToString());
                 }
-                if (cellComp != null && cellComp.Value != null && cellComp.Value.ToString().Trim().Length > 0)
+                if (colComp.Count < colAcc.Count) // keep each company code beside its account
                 {
-                    colComp.Add(cellComp.Value.ToString());
+                    colComp.Add(Convert.ToString(cellComp.Value));
                 }
             }
             colAcc.Add("");
@@ -222,8 +222,8 @@ namespace LansaLia
                 if (Convert.ToBoolean(dataGridView1.Rows[i].Cells[0].Value))
                 {
                     hasSourceAcc = true;
-                    SourceAcc = dataGridView1.Rows[i].Cells[1].Value.ToString();
-                    CompanyID = dataGridView1.Rows[i].Cells[2].Value.ToString();
+                    SourceAcc = Convert.ToString(dataGridView1.Rows[i].Cells[1].Value);
+                    CompanyID = Convert.ToString(dataGridView1.Rows[i].Cells[2].Value);
                     break;
                 }
             }

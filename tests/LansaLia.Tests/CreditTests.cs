@@ -244,6 +244,7 @@ namespace LansaLia.Tests
             var xlsx = Workbook(new object[] { "Date", "Name", "Account" }, Row("BCA", 10));
             Open();
             AddAccount("1234567890", "1234/56789/ABCD");
+            AddAccount("1111111111", null);
             AddAccount("0987654321", "4321/98765/WXYZ");
             Find<CheckBox>("chkHeaders").Checked = true;
             Load(xlsx);
@@ -257,8 +258,8 @@ namespace LansaLia.Tests
             ImportSettings.Default.Reload();
             Open();
             var grid = Find<DataGridView>("dataGridView1");
-            Assert.Equal(new object[] { "1234567890", "0987654321" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));
-            Assert.Equal(new object[] { "1234/56789/ABCD", "4321/98765/WXYZ" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[2].Value));
+            Assert.Equal(new object[] { "1234567890", "1111111111", "0987654321" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[1].Value));
+            Assert.Equal(new object[] { "1234/56789/ABCD", "", "4321/98765/WXYZ" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[2].Value));
             Assert.True(Find<CheckBox>("chkHeaders").Checked);
             Load(xlsx);
             for (int i = 0; i < Columns.Length; i++)
@@ -363,6 +364,7 @@ namespace LansaLia.Tests
             };
             stops(() => { });
             stops(() => grid.Rows[0].Cells[0].Value = true);
+            stops(() => { grid.Rows[0].Cells[1].Value = null; grid.Rows[0].Cells[2].Value = null; });
             stops(() => { grid.Rows[0].Cells[1].Value = "1234567890"; grid.Rows[0].Cells[2].Value = "1234/5678/ABCD"; });
             stops(() => { grid.Rows[0].Cells[2].Value = "1234/56789/ABCD"; Find<TextBox>("txtRemarks1").Text = new string('R', 19); });
             stops(() => Find<TextBox>("txtRemarks1").Text = "");
