@@ -120,10 +120,7 @@ namespace LansaLia
                 if (cellAcc != null && cellAcc.Value != null && cellAcc.Value.ToString().Trim().Length > 0)
                 {
                     colAcc.Add(cellAcc.Value.ToString());
-                }
-                if (colComp.Count < colAcc.Count) // keep each company code beside its account
-                {
-                    colComp.Add(Convert.ToString(cellComp.Value));
+                    colComp.Add(Convert.ToString(cellComp.Value)); // keep each company code beside its account
                 }
             }
             colAcc.Add("");
