@@ -24,12 +24,12 @@ namespace LansaLia
         public CreditControl()
         {
             InitializeComponent();
-            DataGridViewCheckBoxColumn zc = new DataGridViewCheckBoxColumn();
-            zc.HeaderText = " ";
-            zc.FalseValue = false;
-            zc.TrueValue = true;
+            DataGridViewCheckBoxColumn chkColumn = new DataGridViewCheckBoxColumn();
+            chkColumn.HeaderText = " ";
+            chkColumn.FalseValue = false;
+            chkColumn.TrueValue = true;
             
-            dataGridView1.Columns.Add(zc);
+            dataGridView1.Columns.Add(chkColumn);
             dataGridView1.Columns.Add("SourceAcc", "Source Acc #");
             dataGridView1.Columns.Add("CompID", "Company Code  (9999/99999/XXXX)");
 
@@ -70,9 +70,9 @@ namespace LansaLia
 
             srcFile = dstFile = null;
 
-            foreach (var lbl in gbColMap.Controls.OfType<ComboBox>())
+            foreach (var cbo in gbColMap.Controls.OfType<ComboBox>())
             {
-                lbl.Anchor |= AnchorStyles.Right;
+                cbo.Anchor |= AnchorStyles.Right;
             }
 
             currentCulture = System.Threading.Thread.CurrentThread.CurrentCulture;
@@ -861,17 +861,17 @@ namespace LansaLia
                         }
                     }
 
-                    int idx2 = 0;
-                    foreach (var lbl in gbColMap.Controls.OfType<ComboBox>())
+                    int cboIndex = 0;
+                    foreach (var cbo in gbColMap.Controls.OfType<ComboBox>())
                     {
-                        lbl.Items.Clear();
-                        lbl.Items.AddRange(cols);
+                        cbo.Items.Clear();
+                        cbo.Items.AddRange(cols);
                         if (ImportSettings.Default.CreditColumns != null &&
-                            int.Parse(ImportSettings.Default.CreditColumns[idx2]) <= noOfCols)
+                            int.Parse(ImportSettings.Default.CreditColumns[cboIndex]) <= noOfCols)
                         {
-                            lbl.SelectedIndex = int.Parse(ImportSettings.Default.CreditColumns[idx2]);
+                            cbo.SelectedIndex = int.Parse(ImportSettings.Default.CreditColumns[cboIndex]);
                         }
-                        idx2++;
+                        cboIndex++;
                     }
                 }
             }
@@ -888,7 +888,7 @@ namespace LansaLia
 
         private void btnMin_Click(object sender, EventArgs e)
         {
-            Icon iconLock;
+            Icon icon;
             Button btn;
             TextBox txt;
             if (sender == btnMin)
@@ -908,17 +908,17 @@ namespace LansaLia
 
             if ((int)btn.Tag == 0)
             {
-                iconLock = Resources.Unlock;
+                icon = Resources.Unlock;
                 btn.Tag = 1;
                 txt.Enabled = true;
             }
             else
             {
-                iconLock = Resources.Lock;
+                icon = Resources.Lock;
                 btn.Tag = 0;
                 txt.Enabled = false;
             }
-            btn.Image = iconLock.ToBitmap();
+            btn.Image = icon.ToBitmap();
         }
 
         private void rdbBCA_CheckedChanged(object sender, EventArgs e)
