@@ -349,8 +349,7 @@ namespace LansaLia
                                 {
                                     warn++;
 
-                                    int i = 64 + colTrxDate;
-                                    char chrCol = (char)i;
+                                    char chrCol = (char)(64 + colTrxDate);
                                     lstDetail.Add(" Invalid date was found at " + chrCol + row + ". Data was ignored");
 
                                     continue;
@@ -855,8 +854,7 @@ namespace LansaLia
                     {
                         for (index = 1; index <= noOfCols; index++)
                         {
-                            int i = 64 + index;
-                            char chrCol = (char)i;
+                            char chrCol = (char)(64 + index);
                             cols[index] = chrCol.ToString();
                         }
                     }
