@@ -816,12 +816,12 @@ namespace LansaLia
             Read_Settings();
         }
 
-        private void Signal_Excel_Changed_Handler(string fname, string wks)
+        private void Signal_Excel_Changed_Handler(string fname, string sheet)
         {
-            if (fname == null || wks == null) return;
+            if (fname == null || sheet == null) return;
 
             srcFile = fname;
-            sheetName = wks;
+            sheetName = sheet;
             try
             {
                 using (var pkg = new OfficeOpenXml.ExcelPackage())
@@ -830,9 +830,9 @@ namespace LansaLia
                     {
                         pkg.Load(stream);
                     }
-                    var wks1 = pkg.Workbook.Worksheets[sheetName];
+                    var wks = pkg.Workbook.Worksheets[sheetName];
 
-                    int noOfCols = wks1.Dimension.End.Column;
+                    int noOfCols = wks.Dimension.End.Column;
                     string[] cols = new string[noOfCols + 1];
                     cols[0] = "";
                     int index;
@@ -840,13 +840,13 @@ namespace LansaLia
                     {
                         for (index = 1; index <= noOfCols; index++)
                         {
-                            if (wks1.Cells[1, index].Value == null)
+                            if (wks.Cells[1, index].Value == null)
                             {
                                 cols[index] = "";
                             }
                             else
                             {
-                                cols[index] = wks1.Cells[1, index].Value.ToString();
+                                cols[index] = wks.Cells[1, index].Value.ToString();
                             }
                         }
                     }
@@ -879,9 +879,9 @@ namespace LansaLia
             }
         }
 
-        private void Signal_Dest_Changed_Handler(string s)
+        private void Signal_Dest_Changed_Handler(string fname)
         {
-            dstFile = s;
+            dstFile = fname;
         }
 
         private void btnMin_Click(object sender, EventArgs e)

@@ -5,8 +5,8 @@ namespace LansaLia
 {
     public partial class MainForm : Form
     {
-        public delegate void Signal_Excel_Changed(string fname, string wks);
-        public delegate void Signal_Dest_Changed(string s);
+        public delegate void Signal_Excel_Changed(string fname, string sheet);
+        public delegate void Signal_Dest_Changed(string fname);
 
         public event Signal_Excel_Changed On_Signal_Excel_Changed;
         public event Signal_Dest_Changed On_Signal_Dest_Changed;
